@@ -45,9 +45,9 @@ public class CarSelect : MonoBehaviour
 
 	public void carswıtch()
 	{
-		// The counter is incremented before the switch. Case 8 only wraps it, so that press shows
-		// no car; the car from case 7 stays visible and the next press shows tocus.
-		this.selectınt++;
+		// The counter is incremented before the switch and wraps after car43, so that press shows
+		// tocus.
+		this.selectınt = (this.selectınt + 1) % 8;
 		switch (this.selectınt)
 		{
 		case 0:
@@ -317,22 +317,19 @@ public class CarSelect : MonoBehaviour
 			this.car22playobject.SetActive(false);
 			this.car43playobject.SetActive(true);
 			break;
-		case 8:
-			// With -1 here, the next increment gives 0, which shows the first car. Until then,
-			// selectınt stays at -1, so playbutton activates no rcc object.
-			this.selectınt = -1;
-			break;
 		}
 	}
 
 	/// <summary>
-	/// Each purchase needs strictly more money than the price, so having exactly 7000 is not enough
-	/// here.
+	/// Each purchase needs at least the price, and an owned car is not paid for again.
 	/// </summary>
 	public void e36satınal()
 	{
-		// Nothing checks whether the car is already owned, so buying again costs another 7000.
-		if (this.money > 7000)
+		if (this.e36save == 1)
+		{
+			return;
+		}
+		if (this.money >= 7000)
 		{
 			this.e36save = 1;
 			this.money -= 7000;
@@ -342,16 +339,15 @@ public class CarSelect : MonoBehaviour
 			PlayerPrefs.SetInt("para", this.money);
 			PlayerPrefs.SetInt("e36s", this.e36save);
 		}
-		// This return is at the end of the method, so it has no effect.
-		if (this.e36save == 1)
-		{
-			return;
-		}
 	}
 
 	public void puntosatınal()
 	{
-		if (this.money > 10000)
+		if (this.puntosave == 1)
+		{
+			return;
+		}
+		if (this.money >= 10000)
 		{
 			this.puntosave = 1;
 			this.money -= 10000;
@@ -360,15 +356,15 @@ public class CarSelect : MonoBehaviour
 			PlayerPrefs.SetInt("para", this.money);
 			PlayerPrefs.SetInt("puntos", this.puntosave);
 		}
-		if (this.puntosave == 1)
-		{
-			return;
-		}
 	}
 
 	public void clıosatunal()
 	{
-		if (this.money > 12000)
+		if (this.clıosave == 1)
+		{
+			return;
+		}
+		if (this.money >= 12000)
 		{
 			this.clıosave = 1;
 			this.money -= 12000;
@@ -377,15 +373,15 @@ public class CarSelect : MonoBehaviour
 			PlayerPrefs.SetInt("para", this.money);
 			PlayerPrefs.SetInt("clıos", this.clıosave);
 		}
-		if (this.clıosave == 1)
-		{
-			return;
-		}
 	}
 
 	public void bmwsatınal()
 	{
-		if (this.money > 16000)
+		if (this.bmwsave == 1)
+		{
+			return;
+		}
+		if (this.money >= 16000)
 		{
 			this.bmwsave = 1;
 			this.money -= 16000;
@@ -394,15 +390,15 @@ public class CarSelect : MonoBehaviour
 			PlayerPrefs.SetInt("para", this.money);
 			PlayerPrefs.SetInt("bmws", this.bmwsave);
 		}
-		if (this.bmwsave == 1)
-		{
-			return;
-		}
 	}
 
 	public void mercedessatınal()
 	{
-		if (this.money > 20000)
+		if (this.mercedessave == 1)
+		{
+			return;
+		}
+		if (this.money >= 20000)
 		{
 			this.mercedessave = 1;
 			this.money -= 20000;
@@ -411,15 +407,15 @@ public class CarSelect : MonoBehaviour
 			PlayerPrefs.SetInt("para", this.money);
 			PlayerPrefs.SetInt("mercedess", this.mercedessave);
 		}
-		if (this.mercedessave == 1)
-		{
-			return;
-		}
 	}
 
 	public void car22satınal()
 	{
-		if (this.money > 23000)
+		if (this.car22save == 1)
+		{
+			return;
+		}
+		if (this.money >= 23000)
 		{
 			this.car22save = 1;
 			this.money -= 23000;
@@ -428,16 +424,15 @@ public class CarSelect : MonoBehaviour
 			PlayerPrefs.SetInt("para", this.money);
 			PlayerPrefs.SetInt("car22s", this.car22save);
 		}
-		if (this.car22save == 1)
-		{
-			return;
-		}
 	}
 
 	public void car43satınal()
 	{
-		// The price is 27000, and it is only paid with at least 27001.
-		if (this.money > 27000)
+		if (this.car43save == 1)
+		{
+			return;
+		}
+		if (this.money >= 27000)
 		{
 			this.car43save = 1;
 			this.money -= 27000;
@@ -446,10 +441,6 @@ public class CarSelect : MonoBehaviour
 			PlayerPrefs.SetInt("para", this.money);
 			PlayerPrefs.SetInt("car43s", this.car43save);
 			this.moneytext.text = this.money.ToString();
-		}
-		if (this.car43save == 1)
-		{
-			return;
 		}
 	}
 
@@ -482,7 +473,7 @@ public class CarSelect : MonoBehaviour
 		// This is scheduled before the car choice below, but Invoke only runs after playbutton
 		// returns.
 		base.Invoke("panel", (float)this.loadıngınt);
-		// Values outside 0 to 7, such as -1 just after the wrap, leave every rcc object as it was.
+		// Values outside 0 to 7 leave every rcc object as it was.
 		if (this.selectınt == 0)
 		{
 			this.tocusrcc.SetActive(true);
