@@ -53,11 +53,11 @@ public class CarSelectDataa : MonoBehaviour
     }
     /// <summary>
     /// The index is raised before the switch, so the first press after Start shows car 2, not car
-    /// 1.
+    /// 1, and the press after car 7 shows car 1.
     /// </summary>
     public void carselect()
     {
-        selectınt = selectınt + 1;
+        selectınt = selectınt % 7 + 1;
         switch (selectınt)
         {
             // Each case shows exactly one car and its matching buy button. Adding a car means
@@ -190,12 +190,6 @@ public class CarSelectDataa : MonoBehaviour
                 buy[6].SetActive(true);
 
                 break;
-            // Wraps after car 7. This press only sets 0 and leaves car43 and buy[6] shown. The
-            // next press raises the index to 1 and shows tocus.
-            case 8:
-                selectınt = 0;
-                break;
-
         }
     }
     /// <summary>
@@ -465,12 +459,11 @@ public class CarSelectDataa : MonoBehaviour
     }
 
     /// <summary>
-    /// Costs 240 and needs strictly more than 240. For example, 900 becomes 660 after one purchase,
-    /// and a balance of exactly 240 is refused.
+    /// Costs 240 and needs at least 240. For example, 900 becomes 660 after one purchase.
     /// </summary>
     public void e36buy()
     {
-        if (money> 240)
+        if (money>= 240)
         {
             money = money - 240;
             // Refreshes the label right after the deduction, so it never shows the old balance.

@@ -47,14 +47,10 @@ public class carpaint : MonoBehaviour
 			this.sure += Time.deltaTime * 1f;
 			this.suretext.text = "Time  " + (int)this.sure;
 		}
-		// This check is outside the surebool block, so once sure passes 9 the winnings are added
-		// again on every frame, not once. For example, at 60 frames per second, 100 winnings add
-		// about 6000 per second. Nothing here resets sure or surebool.
-		if (this.sure > 9f)
+		// Past 9 seconds the session ends once: surem adds the winnings and stops the timer.
+		if (this.surebool && this.sure > 9f)
 		{
-			this.money += this.kazanılanmoney;
-			this.moneytext.text = this.money.ToString();
-			this.moeny.SetActive(true);
+			this.surem();
 		}
 	}
 
@@ -67,12 +63,16 @@ public class carpaint : MonoBehaviour
 		this.spawn.SetActive(false);
 		this.moeny.SetActive(false);
 		this.carselectton.SetActive(false);
-		// Starts the timer that Update advances and shows; this is the only place the flag is set.
+		// Starts the timer that Update advances and shows; surem stops it.
 		this.surebool = true;
 	}
 
 	public void surem()
 	{
+		this.surebool = false;
+		this.money += this.kazanılanmoney;
+		this.moneytext.text = this.money.ToString();
+		this.moeny.SetActive(true);
 	}
 
 	public RCC_Demo rcc;
