@@ -445,8 +445,8 @@ public class CarSelect : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Deletes saved money and ownership, but the values in memory stay until the scene reloads and
-	/// Start reads them again.
+	/// Deletes saved money and ownership, and clears them in memory too, so that a later purchase or
+	/// session does not write them back.
 	/// </summary>
 	public void kayıtsıl()
 	{
@@ -458,6 +458,14 @@ public class CarSelect : MonoBehaviour
 		PlayerPrefs.DeleteKey("car22s");
 		PlayerPrefs.DeleteKey("car43s");
 		PlayerPrefs.DeleteKey("mercedess");
+		this.money = 0;
+		this.e36save = 0;
+		this.puntosave = 0;
+		this.clıosave = 0;
+		this.bmwsave = 0;
+		this.mercedessave = 0;
+		this.car22save = 0;
+		this.car43save = 0;
 	}
 
 	public void playbutton()

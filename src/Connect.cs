@@ -32,6 +32,7 @@ public class Connect : MonoBehaviour
 			baglı.SetActive (true);
 			button.SetActive (true);
 		}
+		www.Dispose ();
 	}
 
 	void Start()

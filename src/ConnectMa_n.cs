@@ -32,6 +32,7 @@ public class ConnectMaın : MonoBehaviour
 			button.SetActive (true);
 			Debug.Log("baglı");
 		}
+		www.Dispose ();
 	}
 
 	void Start()

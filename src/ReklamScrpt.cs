@@ -13,10 +13,12 @@ public class ReklamScrpt : MonoBehaviour
 
     public void ReklamOpen()
     {
-        // Any earlier interstitial is destroyed before it is replaced, so at most one is held.
+        // Any earlier interstitial is destroyed, and its wait stopped, before it is replaced, so at
+        // most one is held and shown.
         if (reklamObjesi != null)
         {
             reklamObjesi.Destroy();
+            StopAllCoroutines();
         }
 
         reklamObjesi = new InterstitialAd("YOUR_ADMOB_AD_UNIT_ID");

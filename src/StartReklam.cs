@@ -19,6 +19,7 @@ public class StartReklam : MonoBehaviour
         if (reklamObjesi != null)
         {
             reklamObjesi.Destroy();
+            StopAllCoroutines();
         }
 
         reklamObjesi = new InterstitialAd("YOUR_ADMOB_AD_UNIT_ID");

@@ -122,6 +122,11 @@ namespace UnityEngine
 		{
 			Engine.StartCoroutine(this, routine);
 		}
+
+		public void StopAllCoroutines()
+		{
+			Engine.StopAllCoroutines(this);
+		}
 	}
 
 	/// <summary>
@@ -228,6 +233,11 @@ namespace UnityEngine
 			{
 				coroutines.Add((owner, routine));
 			}
+		}
+
+		internal static void StopAllCoroutines(MonoBehaviour owner)
+		{
+			coroutines.RemoveAll(coroutine => coroutine.owner == owner);
 		}
 
 		private static void Call(MonoBehaviour target, string method)
@@ -376,7 +386,7 @@ namespace UnityEngine
 	}
 
 	/// <summary>A real GET of the URL with .NET's HTTP client; error is null on success, else what failed.</summary>
-	public class WWW
+	public class WWW : IDisposable
 	{
 		private static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(5) };
 
@@ -390,6 +400,11 @@ namespace UnityEngine
 		public bool isDone => this.request.IsCompleted;
 
 		public string error => this.isDone ? this.request.Result : null;
+
+		/// <summary>Get has already released its response, so nothing is left to free.</summary>
+		public void Dispose()
+		{
+		}
 
 		private static async Task<string> Get(string url)
 		{
