@@ -480,7 +480,7 @@ public class CarSelect : MonoBehaviour
 		this.loadıng.SetActive(true);
 		// This is scheduled before the car choice below, but Invoke only runs after playbutton
 		// returns.
-		base.Invoke("panel", (float)this.loadıngınt);
+		base.Invoke("panel", this.loadıngınt);
 		// Values outside 0 to 7 leave every rcc object as it was.
 		if (this.selectınt == 0)
 		{
