@@ -4,7 +4,7 @@ using Xunit;
 // The engine stand-in's state is static, so the tests run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-/// <summary>The garage jobs, in a garage wired as the example wires it.</summary>
+/// <summary>Browsing, buying, saving, driving, quitting and painting, in a garage wired as the example wires it.</summary>
 public class GarageTests
 {
 	private readonly CarSelect garage;

@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityStandardAssets.Utility;
 using Xunit;
 
-/// <summary>The jobs outside the garage: showroom, cameras, connection, ads, menu, timed drive, skybox, destructor.</summary>
+/// <summary>The scripts outside the garage: showroom, cameras, connection, ads, menu, timed drive, skybox, destructor.</summary>
 public class SceneTests
 {
 	public SceneTests()
